@@ -1,7 +1,5 @@
 using Business.Data;
-using Business.Data.Accounts;
 using Common;
-using Common.Reports;
 using Dapper;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System;
 using System.ComponentModel.DataAnnotations;
 using Dapper;
-using DevExpress.Mvvm.POCO;
 using DevExpress.Mvvm;
 
 /// <summary>

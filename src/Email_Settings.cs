@@ -1,6 +1,4 @@
 using DevExpress.Mvvm;
-using DevExpress.Mvvm.DataAnnotations;
-using Business.Helpers;
 using Dapper;
 
 namespace Business.Data

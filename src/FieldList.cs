@@ -1,6 +1,4 @@
-using Business.Helper;
 using DevExpress.Mvvm;
-using DevExpress.Mvvm.Native;
 using LocalResources;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -1,6 +1,5 @@
 using Dapper;
 using DevExpress.Mvvm;
-using DevExpress.Mvvm.DataAnnotations;
 
 using System;
 using System.Collections.ObjectModel;

@@ -1,6 +1,5 @@
 using Dapper;
 using DevExpress.Mvvm;
-using DevExpress.Mvvm.DataAnnotations;
 using System;
 
 namespace Business.Data

@@ -1,7 +1,5 @@
-using Business.Helper;
 using Dapper;
 using DevExpress.Mvvm;
-using DevExpress.Mvvm.Native;
 using System;
 using System.Collections.Generic;
 using System.Dynamic;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Business.Common.Resources;
 using System.ComponentModel.DataAnnotations;
 using LocalResources;
 namespace Business.Data

@@ -1,7 +1,6 @@
 using Dapper;
 using System;
 using System.ComponentModel.DataAnnotations;
-using DevExpress.Mvvm.DataAnnotations;
 
 namespace Business.Data
 {

@@ -5,6 +5,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Diagnostics;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Runtime.CompilerServices;
 using LocalResources;
 
 namespace Business.Data
@@ -38,13 +39,18 @@ namespace Business.Data
             NotifyPropertyChanged(propertyName);
         }
 
+        protected void SetValue<T>(T value, [CallerMemberName] string propertyName = null)
+        {
+            SetValue(propertyName, value);
+        }
+
         protected T GetValue<T>(Expression<Func<T>> propertySelector)
         {
             string propertyName = GetPropertyName(propertySelector);
             return GetValue<T>(propertyName);
         }
 
-        protected T GetValue<T>(string propertyName)
+        protected T GetValue<T>([CallerMemberName] string propertyName = null)
         {
             if (string.IsNullOrWhiteSpace(propertyName))
                 throw new ArgumentException(General.Invalid_Parameter, propertyName);

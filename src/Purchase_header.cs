@@ -1,4 +1,3 @@
-using Business.Common;
 using System;
 using System.Collections.Generic;
 using Dapper;

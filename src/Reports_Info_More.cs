@@ -3,7 +3,6 @@ using Dapper;
 
 namespace Business.Data
 {
-    using ComponentModel;
 	using System.ComponentModel.DataAnnotations.Schema;
 	public class Reports_Info_More : PropertyChangedNotification
 	{

@@ -1,6 +1,5 @@
 using Business.Data;
 using Dapper;
-using LocalResources.Business;
 using System;
 using DevExpress.Mvvm;
 

@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using Dapper;
 
 using System.ComponentModel.DataAnnotations;
-using LocalResources.Resources;
 
 namespace Business.Data
 {

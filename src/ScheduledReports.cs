@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using Business.Data;
 using System.Threading.Tasks;
 using static Dapper.SqlMapper;
-using Business.Common;
 using Task = System.Threading.Tasks.Task;
 
 namespace Business.Data

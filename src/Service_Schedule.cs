@@ -4,7 +4,6 @@ using DevExpress.Mvvm;
 
 using System.Data.SqlClient;
 using ProjectLocal = LocalResources;
-using CommonBusiness;
 
 namespace Business.Data
 {

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using Business.Data;
 using LocalResources;
 using Resources = LocalResources.ErrorResources;
-using DevExpress.Mvvm.POCO;
 using Common;
 
 

@@ -35,7 +35,7 @@ namespace Business.Data
         /// Nullable so a new entry can start with no head and fail the Required check before
         /// saving, instead of defaulting to zero and passing.
         /// </summary>
-        [Required(ErrorMessageResourceName = "RequiredField", ErrorMessageResourceType = typeof(ErrorResources))]
+        [System.ComponentModel.DataAnnotations.Required(ErrorMessageResourceName = "RequiredField", ErrorMessageResourceType = typeof(ErrorResources))]
         public long? Head_Id
 		{
 			get { return GetValue<long?>(() => Head_Id); }

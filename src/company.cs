@@ -1,4 +1,3 @@
-using Common.Utility.Data;
 
 namespace Business.Data
 {

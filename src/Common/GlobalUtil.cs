@@ -2,15 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Business.Data;
-using Business.Data.Accounts;
 using Business.Data.Common;
-using Business.Data.Inventory;
-using Business.Data.Manufacturing;
-using Business.Data.Marketing;
-using Business.Data.Procurement;
-using Business.Data.Sales;
 using Common;
-using DevExpress.Mvvm.Native;
 using Dapper;
 using System.Data;
 
