@@ -1,0 +1,9 @@
+using System;
+
+namespace Business.Data
+{
+    [Serializable]
+    public class Invoice_BillWise_payment
+    {
+    }
+}
