@@ -48,16 +48,16 @@ namespace Business.Data
             get { return GetValue<decimal?>(); }
             set { SetValue(value); }
         }
-        public decimal qty { get { return GetValue<decimal>(); } set { SetValue(value); NotifyPropertyChanged("Amount"); } }
+        public decimal qty { get { return GetValue<decimal>(); } set { SetValue(value); NotifyPropertyChanged("amount"); } }
 
-        public decimal lc { get { return GetValue<decimal>(); } set { SetValue(value); NotifyPropertyChanged("Amount"); } }
+        public decimal lc { get { return GetValue<decimal>(); } set { SetValue(value); NotifyPropertyChanged("amount"); } }
 
         public decimal? qty_free
         {
             get { return GetValue<decimal?>(); }
             set { SetValue(value); NotifyPropertyChanged("qty_free"); }
         }
-        public decimal rate { get { return GetValue<decimal>(); } set { SetValue(value); NotifyPropertyChanged("Amount"); } }
+        public decimal rate { get { return GetValue<decimal>(); } set { SetValue(value); NotifyPropertyChanged("amount"); } }
         [StringLength(30)]
         public string batch_no
         {
@@ -69,16 +69,16 @@ namespace Business.Data
             get { return GetValue<DateTime?>(); }
             set { SetValue(value); }
         }
-        public decimal? vat_per { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("Amount"); } }
-        public decimal? vat_amt { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("Amount"); } }
+        public decimal? vat_per { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("amount"); } }
+        public decimal? vat_amt { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("amount"); } }
         public decimal? discount { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("discount_row_amt"); } }
         public decimal discount_per { get { return GetValue<decimal>(); } set { SetValue(value); } }
         public decimal? discount_coupon_amount { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("discount_row_amt"); } }
         /// <summary>
-        /// Raises totalAmount as well as Amount, so screens bound to either refresh when the base
+        /// Raises totalAmount as well as amount, so screens bound to either refresh when the base
         /// amount changes.
         /// </summary>
-        public decimal totalAmount { get { return GetValue<decimal>(); } set { SetValue(value); NotifyPropertyChanged("totalAmount"); NotifyPropertyChanged("Amount"); } }
+        public decimal totalAmount { get { return GetValue<decimal>(); } set { SetValue(value); NotifyPropertyChanged("totalAmount"); NotifyPropertyChanged("amount"); } }
 
         public long uom
         {
@@ -130,19 +130,19 @@ namespace Business.Data
             get { return GetValue<DateTime?>(); }
             set { SetValue(value); }
         }
-        public decimal? sec_tax_per { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("Amount"); } }
-        public decimal? sec_tax_amt { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("Amount"); } }
-        public bool compound_tax { get { return GetValue<bool>(); } set { SetValue(value); NotifyPropertyChanged("Amount"); } }
-        public bool tax_on_mrp { get { return GetValue<bool>(); } set { SetValue(value); NotifyPropertyChanged("Amount"); } }
-        public decimal? inter_tax_per { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("Amount"); } }
-        public decimal? inter_tax_amt { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("Amount"); } }
-        public bool inter_compound_tax { get { return GetValue<bool>(); } set { SetValue(value); NotifyPropertyChanged("Amount"); } }
+        public decimal? sec_tax_per { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("amount"); } }
+        public decimal? sec_tax_amt { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("amount"); } }
+        public bool compound_tax { get { return GetValue<bool>(); } set { SetValue(value); NotifyPropertyChanged("amount"); } }
+        public bool tax_on_mrp { get { return GetValue<bool>(); } set { SetValue(value); NotifyPropertyChanged("amount"); } }
+        public decimal? inter_tax_per { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("amount"); } }
+        public decimal? inter_tax_amt { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("amount"); } }
+        public bool inter_compound_tax { get { return GetValue<bool>(); } set { SetValue(value); NotifyPropertyChanged("amount"); } }
 
-        public decimal? additional_tax_per { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("Amount"); } }
-        public decimal? additional_tax_amt { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("Amount"); } }
-        public decimal? additional_tax_qty_rate { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("Amount"); } }
-        public decimal? additional_tax_qty_amt { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("Amount"); } }
-        public bool compound_additional_tax { get { return GetValue<bool>(); } set { SetValue(value); NotifyPropertyChanged("Amount"); } }
+        public decimal? additional_tax_per { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("amount"); } }
+        public decimal? additional_tax_amt { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("amount"); } }
+        public decimal? additional_tax_qty_rate { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("amount"); } }
+        public decimal? additional_tax_qty_amt { get { return GetValue<decimal?>(); } set { SetValue(value); NotifyPropertyChanged("amount"); } }
+        public bool compound_additional_tax { get { return GetValue<bool>(); } set { SetValue(value); NotifyPropertyChanged("amount"); } }
 
         /// <summary>
         /// Plain auto-property with no change notification, so toggling it raises nothing for bound
