@@ -1,12 +1,13 @@
 using System;
 using System.ComponentModel;
+using System.Reflection;
 using System.Resources;
 
 namespace Common.Utilities
 {
     /// <summary>
-    /// A description read from the resources of resourceType under resourceKey, in the current UI
-    /// culture.
+    /// A description read under resourceKey through the cached ResourceManager of resourceType, a
+    /// generated resource class, in the current UI culture.
     /// </summary>
     [AttributeUsage(AttributeTargets.All)]
     public class LocalizedDescriptionAttribute : DescriptionAttribute
@@ -16,7 +17,9 @@ namespace Common.Utilities
 
         public LocalizedDescriptionAttribute(string resourceKey, Type resourceType)
         {
-            _resourceManager = new ResourceManager(resourceType);
+            _resourceManager = (ResourceManager)resourceType
+                .GetProperty("ResourceManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
+                .GetValue(null);
             _resourceKey = resourceKey;
         }
 
