@@ -11,7 +11,7 @@ namespace Business.Data
 {
     /// <summary>
     /// Account row mapped by Dapper.SimpleCRUD. Once set, the password, e-mail, theme and printer
-    /// name hold ciphertext, not the text assigned.
+    /// name hold ciphertext: plaintext assigned to them is encrypted, ciphertext is kept.
     /// </summary>
     public class Users : PropertyChangedNotification
     
@@ -49,9 +49,9 @@ namespace Business.Data
             get { return GetValue<string>(); }
             set
             {
-                // Every non-null value is encrypted here, even one just read from this getter, so
-                // assign plaintext only. Null is stored as null.
-                SetValue((value == null)? value : Crypto.Encrypt(value));
+                // Plaintext is encrypted here; ciphertext, such as a value read back from storage,
+                // and null are stored as they are.
+                SetValue((value == null || Crypto.IsEncrypted(value))? value : Crypto.Encrypt(value));
  
             }
         }
@@ -79,9 +79,9 @@ namespace Business.Data
             get { return GetValue<string>(); }
             set
             {
-                // Same rule as Password: non-null values are stored encrypted, and null passes
+                // Same rule as Password: plaintext is stored encrypted, and ciphertext and null pass
                 // through unchanged.
-                SetValue((value == null)? value : Crypto.Encrypt(value));
+                SetValue((value == null || Crypto.IsEncrypted(value))? value : Crypto.Encrypt(value));
             }
         }
 
@@ -203,7 +203,7 @@ namespace Business.Data
             {
                 // Encrypted on set like Password, so the getter never returns the theme name as
                 // assigned.
-                SetValue((value == null) ? value : Crypto.Encrypt(value));
+                SetValue((value == null || Crypto.IsEncrypted(value)) ? value : Crypto.Encrypt(value));
             }
         }
 
@@ -212,7 +212,7 @@ namespace Business.Data
             get { return GetValue<string>(); }
             set
             {
-                SetValue((value == null)? value : Crypto.Encrypt(value));
+                SetValue((value == null || Crypto.IsEncrypted(value))? value : Crypto.Encrypt(value));
             }
         }
 

@@ -21,5 +21,24 @@ namespace Common
                 return Convert.ToBase64String(aes.EncryptCbc(Encoding.UTF8.GetBytes(text), IV));
             }
         }
+
+        /// <summary>
+        /// True when the text is Base64 that decrypts under this key, as a value read back from
+        /// storage is.
+        /// </summary>
+        public static bool IsEncrypted(string text)
+        {
+            try
+            {
+                using (Aes aes = Aes.Create())
+                {
+                    aes.Key = Key;
+                    aes.DecryptCbc(Convert.FromBase64String(text), IV);
+                    return true;
+                }
+            }
+            catch (FormatException) { return false; }
+            catch (CryptographicException) { return false; }
+        }
     }
 }

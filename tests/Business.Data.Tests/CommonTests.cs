@@ -32,6 +32,14 @@ namespace Business.Data.Tests
             Assert.NotEqual(user.Password, new Users { Password = "Secret" }.Password);
             user.Password = null;
             Assert.Null(user.Password);
+
+            // A row read back from storage hands the stored ciphertext to the setters.
+            var saved = new Users { Password = "secret", Email = "asha@example.com", SelectedTheme = "Dark", Default_Printer_Name = @"\\shop\Counter 1" };
+            var loaded = new Users { Password = saved.Password, Email = saved.Email, SelectedTheme = saved.SelectedTheme, Default_Printer_Name = saved.Default_Printer_Name };
+            Assert.Equal(new Users { Password = "secret" }.Password, loaded.Password);
+            Assert.Equal(saved.Email, loaded.Email);
+            Assert.Equal(saved.SelectedTheme, loaded.SelectedTheme);
+            Assert.Equal(saved.Default_Printer_Name, loaded.Default_Printer_Name);
         }
 
         [Fact]
