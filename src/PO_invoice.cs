@@ -17,7 +17,6 @@ namespace Business.Data {
         public long Id { get; set; }
         [System.ComponentModel.DataAnnotations.Required(ErrorMessageResourceName= "RequiredField",ErrorMessageResourceType = typeof(ErrorResources))]
         public long Item_Id { get { return GetValue<long>(); } set { SetValue(value); } }
-        [StringLength(20)]
         public long bill_no { get { return GetValue<long>(); } set { SetValue(value); } }
         public DateTime bill_dt { get { return GetValue<DateTime>(); } set { SetValue(value); } }
         [System.ComponentModel.DataAnnotations.Required(ErrorMessageResourceName = "RequiredField", ErrorMessageResourceType = typeof(ErrorResources))]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
 using System.Reflection;
 using Business.Data;
 using Xunit;
@@ -43,6 +44,9 @@ namespace Business.Data.Tests
 
             ((Items)item).name = "Rice";
             Assert.Equal("", item["name"]);
+
+            var line = new PO_invoice { bill_no = 1234567890123, qty = 2, rate = 10 };
+            Assert.True(Validator.TryValidateObject(line, new ValidationContext(line), new List<ValidationResult>(), true));
         }
 
         [Fact]
