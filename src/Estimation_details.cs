@@ -149,13 +149,12 @@ namespace Business.Data
                 // thing that flags an unset item.
                 if (columnName == "Item_Id")
                     if (Item_Id == 0) return ErrorResources.EmptyValue;
-                // Only null is rejected here. Zero or a negative quantity gets no error from this
-                // indexer.
+                // Null, zero and negative values are rejected, as the message says.
                 if (columnName == "qty")
-                    if (qty == null) return ErrorResources.ValueMustBeGreaterThan0;
+                    if (qty == null || qty <= 0) return ErrorResources.ValueMustBeGreaterThan0;
 
                 if (columnName == "rate")
-                    if (rate == null) return ErrorResources.ValueMustBeGreaterThan0;
+                    if (rate == null || rate <= 0) return ErrorResources.ValueMustBeGreaterThan0;
 
                 // An empty string tells the binding there is no error for this column.
                 return ""; 

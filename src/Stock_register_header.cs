@@ -50,12 +50,12 @@ namespace Business.Data
             get { return GetValue(() => ledger_type); }
             set { SetValue(() => ledger_type, value); }
         }
-        /// <summary>
-        /// Unlike its neighbours, this is an auto-property, so edits to it raise no change
-        /// notification for the editing screen.
-        /// </summary>
         [StringLength(150)]
-        public string particular { get; set; }
+        public string particular
+        {
+            get { return GetValue(() => particular); }
+            set { SetValue(() => particular, value); }
+        }
         public long? head_id
         {
             get { return GetValue(() => head_id); }
