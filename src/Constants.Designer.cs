@@ -6,7 +6,7 @@ namespace Business.Data
 {
     public class Constants
     {
-        static Constants dd;
+        static Constants _instance;
         Constants()
         { }
 
@@ -14,11 +14,11 @@ namespace Business.Data
         {
             get
             {
-                if (dd == null)
+                if (_instance == null)
                 {
-                    dd = new Constants();
+                    _instance = new Constants();
                 }
-                return dd;
+                return _instance;
             }
         }
 
