@@ -64,13 +64,13 @@ namespace Business.Data
         /// </summary>
         public bool tax_included { get; set; }
 
-        decimal? df;
+        decimal? _assignedAmount;
         /// <summary>
         /// The value always comes from qty × rate − discount, with a null treated as 0. The setter
-        /// only stores into df, so assigning amount never changes what it returns. Example: qty 3,
-        /// rate 10.50, discount 1.50 gives 30.00.
+        /// only stores into _assignedAmount, so assigning amount never changes what it returns.
+        /// Example: qty 3, rate 10.50, discount 1.50 gives 30.00.
         /// </summary>
-        public decimal? amount { get { return (qty ?? 0) * (rate ?? 0) - (discount ?? 0); } set { df = value; } }
+        public decimal? amount { get { return (qty ?? 0) * (rate ?? 0) - (discount ?? 0); } set { _assignedAmount = value; } }
 
         public String fld1 { get { return GetValue<String>(); } set { SetValue(value); } }
         public String fld2 { get { return GetValue<String>(); } set { SetValue(value); } }

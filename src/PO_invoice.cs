@@ -52,7 +52,7 @@ namespace Business.Data {
         /// tax_included is set. Null parts count as zero. Example: qty 10, lc 5, discount 2 and
         /// taxes 4.8 give 52.8, or 48 when tax is included.
         /// </summary>
-        public decimal? amount { get { return (qty??0)*(lc ??0) - (discount ??0) + (tax_included?0:row_tax_amt); } set { this.de = value; } }
+        public decimal? amount { get { return (qty??0)*(lc ??0) - (discount ??0) + (tax_included?0:row_tax_amt); } set { this._assignedAmount = value; } }
         /// <summary>
         /// This is held in a plain field, not through SetValue like the other values.
         /// </summary>
@@ -63,7 +63,7 @@ namespace Business.Data {
         public string fld4 { get { return GetValue<string>(); } set { SetValue(value); } }
         public string fld5 { get { return GetValue<string>(); } set { SetValue(value); } }
         public long? Purchase_Invoice_Id { get; set; }
-        private decimal? de;
+        private decimal? _assignedAmount;
         [System.ComponentModel.DataAnnotations.Editable(false)]
         public decimal markup { get { return GetValue<decimal>(); } set { SetValue(value); } }
         [Dapper.Editable(false)]

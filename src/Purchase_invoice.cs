@@ -103,14 +103,14 @@ namespace Business.Data
 
         public bool tax_included { get; set; }
 
-        decimal? dg;
+        decimal? _assignedAmount;
         public decimal? amount
         {
             // Recomputed on every read from quantity, rate, discount and tax. The discount is a
             // flat line amount, not a per-unit one. With qty 10, rate 5, discount 2 and taxes 4.5,
             // this gives 52.5, or 48 when tax_included is set.
             get => (qty ?? 0) * (rate ?? 0) - (discount ?? 0) + (tax_included ? 0 : row_tax_amt);
-            set { dg = value; }
+            set { _assignedAmount = value; }
         }
         public string Unique_Batch_ID { get { return GetValue(() => Unique_Batch_ID); } set { SetValue(() => Unique_Batch_ID, value); } }
 
