@@ -33,7 +33,7 @@ namespace Business.Data
             get { return GetValue<string>(); }
             set
             {
-                SetValue(value == null ? null : value);
+                SetValue(value);
             }
         }
         public string syncCode
@@ -41,7 +41,7 @@ namespace Business.Data
             get { return GetValue<string>(); }
             set
             {
-                SetValue(value == null ? null : value);
+                SetValue(value);
             }
         }
         public long syncDuration

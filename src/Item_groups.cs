@@ -23,8 +23,7 @@ namespace Business.Data {
 		[Required(ErrorMessageResourceName = nameof(ErrorResources.RequiredField), ErrorMessageResourceType = typeof(ErrorResources))]
 		public string group_name {
 			get { return GetValue<string>(() => group_name); }
-			// A null value stays null; any other string is stored unchanged.
-			set { SetValue(() => group_name, value is string ? (string)value : null); }
+			set { SetValue(() => group_name, value); }
 		}
 		[StringLength(50)]
 		public string classification {
@@ -84,9 +83,8 @@ namespace Business.Data {
 			set { SetValue(() => batch_SerialNo, value); }
 		}
 		public string auto_generate_batch_no_prefix {
-			// Reads the stored value twice and returns it, or null when nothing is stored.
-			get { return GetValue<string>(() => auto_generate_batch_no_prefix) is string ? (string)GetValue<string>(() => auto_generate_batch_no_prefix) : null; }
-			set { SetValue(() => auto_generate_batch_no_prefix, value is string ? (string)value : null); }
+			get { return GetValue<string>(() => auto_generate_batch_no_prefix); }
+			set { SetValue(() => auto_generate_batch_no_prefix, value); }
 		}
 		public bool default_stock_qty_in_sale {
 			get { return GetValue<bool>(() => default_stock_qty_in_sale); }

@@ -117,7 +117,7 @@ namespace Business.Data
         public string name
         {
             get { return this.GetValue(() => name); }
-            set { this.SetValue(() => name, value != null ? value : null); }
+            set { this.SetValue(() => name, value); }
         }
 
         [StringLength(10)]
@@ -125,7 +125,7 @@ namespace Business.Data
         public string symbol
         {
             get { return this.GetValue(() => symbol); }
-            set { this.SetValue(() => symbol, value != null ? value : null); }
+            set { this.SetValue(() => symbol, value); }
         }
         /// <summary>
         /// Plain auto-property, so changes here raise no change notification, unlike the other

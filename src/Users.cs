@@ -146,7 +146,7 @@ namespace Business.Data
         [Required(ErrorMessageResourceType = typeof(Resources), ErrorMessageResourceName = "RequiredField")]
         public string Answer1
         {
-            get { return GetValue<string>() == null ? null : GetValue<string>(); }
+            get { return GetValue<string>(); }
             set
             {
                 SetValue(value);
@@ -168,7 +168,7 @@ namespace Business.Data
         [Required(ErrorMessageResourceType = typeof(Resources), ErrorMessageResourceName = "RequiredField")]
         public string Answer2
         {
-            get { return GetValue<string>() == null ? null : GetValue<string>(); }
+            get { return GetValue<string>(); }
             set
             {
                 SetValue(value);
