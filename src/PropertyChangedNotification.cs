@@ -82,7 +82,7 @@ namespace Business.Data
                 throw new ArgumentException(General.Invalid_Parameter, propertyName);
 
             string error = string.Empty;
-            object currentValue = GetValueFunc(propertyName);
+            object currentValue = GetCurrentValue(propertyName);
             var results = new List<ValidationResult>();
             var context = new ValidationContext(this, null, null);
             // TryValidateProperty needs MemberName to find the attributes of a single property.
@@ -165,17 +165,14 @@ namespace Business.Data
         /// </summary>
         string GetPropertyName(LambdaExpression expression)
         {
-            var unaryExpression = expression.Body;
-            var body = unaryExpression as MemberExpression;
+            var body = expression.Body as MemberExpression;
             if (body == null)
                 throw new ArgumentException();
 
-            MemberExpression memberExpression = (MemberExpression)body;
-
-            return memberExpression.Member.Name;
+            return body.Member.Name;
         }
 
-        object GetValueFunc(string propertyName)
+        object GetCurrentValue(string propertyName)
         {
             object currentValue;
             bool hasValue = _values.TryGetValue(propertyName, out currentValue);
