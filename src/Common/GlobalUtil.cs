@@ -37,7 +37,7 @@ namespace Business.Data.Common
             return lstLedger.Select(i => {
                 // The counter and total are captured by the lambda, so the ToList call is what
                 // runs the whole pass exactly once.
-                id = ++id;
+                ++id;
                 balance += (i.credit ?? 0) - (i.debit ?? 0);
                 // Zero counts as "Cr". For example, credit 100 then debit 150 gives -50, shown as
                 // 50 "Dr".
@@ -69,7 +69,7 @@ namespace Business.Data.Common
             ulong id = 0;
             decimal balance = 0;
             return lstLedger.Select(i => {
-                id = ++id;
+                ++id;
                 if (i.vratype == "Normal") {
                     balance += (i.debit ?? 0) - (i.credit ?? 0);
                 }
