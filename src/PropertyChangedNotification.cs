@@ -149,7 +149,7 @@ namespace Business.Data
             }
         }
 
-        #region " --- " 
+        #region IDataErrorInfo Members
 
         /// <summary>
         /// There is no object-level error; each property is reported only through the indexer.
@@ -193,7 +193,7 @@ namespace Business.Data
         }
 
         #endregion // " --- helper method "
-        #endregion // " --- " 
+        #endregion // IDataErrorInfo Members
 
         #endregion // " --- Helpers --- "
     }
