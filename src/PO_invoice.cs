@@ -87,18 +87,18 @@ namespace Business.Data {
                 if (columnName == "Item_Id")
                 {
                     // Item_Id cannot be null, so zero stands for no item chosen.
-                    if ((Item_Id == 0))
+                    if (Item_Id == 0)
                         return "ItemMandatory";
                 }
                 if (columnName == "qty")
                 {
                     // Only null fails here; a zero quantity passes.
-                    if ((qty == null))
+                    if (qty == null)
                         return "QtyMandatory";
                 }
                 if (columnName == "rate")
                 {
-                    if ((rate == null))
+                    if (rate == null)
                         return "RateMandatory";
                 }
                 return "";
