@@ -51,7 +51,7 @@ namespace Business.Data
             {
                 // Plaintext is encrypted here; ciphertext, such as a value read back from storage,
                 // and null are stored as they are.
-                SetValue((value == null || Crypto.IsEncrypted(value))? value : Crypto.Encrypt(value));
+                SetValue(Crypto.EncryptIfPlain(value));
  
             }
         }
@@ -81,7 +81,7 @@ namespace Business.Data
             {
                 // Same rule as Password: plaintext is stored encrypted, and ciphertext and null pass
                 // through unchanged.
-                SetValue((value == null || Crypto.IsEncrypted(value))? value : Crypto.Encrypt(value));
+                SetValue(Crypto.EncryptIfPlain(value));
             }
         }
 
@@ -203,7 +203,7 @@ namespace Business.Data
             {
                 // Encrypted on set like Password, so the getter never returns the theme name as
                 // assigned.
-                SetValue((value == null || Crypto.IsEncrypted(value)) ? value : Crypto.Encrypt(value));
+                SetValue(Crypto.EncryptIfPlain(value));
             }
         }
 
@@ -212,7 +212,7 @@ namespace Business.Data
             get { return GetValue<string>(); }
             set
             {
-                SetValue((value == null || Crypto.IsEncrypted(value))? value : Crypto.Encrypt(value));
+                SetValue(Crypto.EncryptIfPlain(value));
             }
         }
 

@@ -23,10 +23,18 @@ namespace Common
         }
 
         /// <summary>
-        /// True when the text is Base64 that decrypts under this key, as a value read back from
-        /// storage is.
+        /// Plaintext comes back encrypted; null and ciphertext, such as a value read back from
+        /// storage, come back as they are.
         /// </summary>
-        public static bool IsEncrypted(string text)
+        public static string EncryptIfPlain(string text)
+        {
+            return (text == null || IsEncrypted(text)) ? text : Encrypt(text);
+        }
+
+        /// <summary>
+        /// True when the text is Base64 that decrypts under this key.
+        /// </summary>
+        private static bool IsEncrypted(string text)
         {
             try
             {
