@@ -25,7 +25,7 @@ namespace Business.Data
         /// setters neither truncate nor reject longer text.
         /// </summary>
         [System.ComponentModel.DataAnnotations.StringLength(200)]
-        public string name { get { return GetValue(() => name) == null ? null : GetValue(() => name).Trim(); } set { SetValue(() => name, value); } }
+        public string name { get { return GetValue(() => name)?.Trim(); } set { SetValue(() => name, value); } }
         public byte[] company_logo { get { return GetValue(() => company_logo); } set { SetValue(() => company_logo, value); } }
         [System.ComponentModel.DataAnnotations.StringLength(200)]
         public string mail_name { get { return GetValue(() => mail_name); } set { SetValue(() => mail_name, (value == null || value == "") ? null : value.Trim()); } }
@@ -120,7 +120,7 @@ namespace Business.Data
         /// </summary>
         public System.DateTime? TrialFromDate { get; set; }
         public int TrialDuration { get; set; }
-        public string IPAddress { get { return GetValue(() => IPAddress) == null ? null : GetValue(() => IPAddress).Trim(); } set { SetValue(() => IPAddress, (value == null || value == "") ? null : value.Trim()); } }
+        public string IPAddress { get { return GetValue(() => IPAddress)?.Trim(); } set { SetValue(() => IPAddress, (value == null || value == "") ? null : value.Trim()); } }
         public int Port { get { return GetValue(() => Port); } set { SetValue(() => Port, value); } }
         /// <summary>
         /// This is a plain auto-property, so it gives no change notification.
